@@ -8,6 +8,17 @@
  * columns. Both classes serialize with object references preserved, so graphs that link back to a
  * parent can round-trip.
  */
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CIModel", "FK_DOCINFODOFPAGE", "DOCINFO", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DalroVan.DataModel.DOCINFO), "DOCPAGE", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DalroVan.DataModel.DOCPAGE), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CIModel", "FK_DOCINFOMARKUPINFO", "DOCINFO", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DalroVan.DataModel.DOCINFO), "MARKUP_INFO", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DalroVan.DataModel.MARKUP_INFO), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CIModel", "FK_MARKUPINFOMARKUPINFO_VERSION", "MARKUP_INFO", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DalroVan.DataModel.MARKUP_INFO), "MARKUP_INFO_VERSION", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DalroVan.DataModel.MARKUP_INFO_VERSION), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CIModel", "FK_MARKUPINFO_VERSIONMARKUPDATA", "MARKUP_INFO_VERSION", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DalroVan.DataModel.MARKUP_INFO_VERSION), "MARKUP_DATA", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DalroVan.DataModel.MARKUP_DATA), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CIModel", "FK_SIGNINFO_MEMBER", "MEMBER", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(DalroVan.DataModel.MEMBER), "SIGN_INFO", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(DalroVan.DataModel.SIGN_INFO), true)]
+
+#endregion
+
 namespace DalroVan.DataModel
 {
     using System;
