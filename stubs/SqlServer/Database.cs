@@ -165,7 +165,7 @@ public sealed partial class Database : IDisposable
             1299 => new SqlError(515, $"Cannot insert the value NULL into column '{detail}'; column does not allow nulls. INSERT fails."),
             _ when message.StartsWith("no such table") => new SqlError(208, $"Invalid object name '{detail}'."),
             _ when message.StartsWith("no such column") => new SqlError(207, $"Invalid column name '{detail}'."),
-            _ when message.Contains("already exists") => new SqlError(2714, $"There is already an object named '{detail}' in the database."),
+            _ when message.Contains("already exists") => new SqlError(2714, $"There is already an object named '{Translator.Unquote(message.Split(' ')[1])}' in the database."),
             _ when message.Contains("syntax error") => new SqlError(102, $"Incorrect syntax: {message}."),
             _ => new SqlError(50000, message),
         };
