@@ -30,10 +30,14 @@ namespace DalroVan.Example
                 }
             }
 
-            var project = ConnectStringBuilder.ProjectCIConnectString(projectNo);
-            if (project == null)
+            System.Data.EntityClient.EntityConnectionStringBuilder project;
+            try
             {
-                Console.Error.WriteLine("Project {0}: its database cannot be opened.", projectNo);
+                project = ConnectStringBuilder.ProjectCIConnectString(projectNo);
+            }
+            catch (System.Data.EntityException e)
+            {
+                Console.Error.WriteLine("Project {0}: its database cannot be opened: {1}", projectNo, e.InnerException.Message);
                 return 1;
             }
 

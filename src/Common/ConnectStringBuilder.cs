@@ -38,8 +38,6 @@ namespace DalroVan.Common
 
 		private static EntityConnectionStringBuilder CIConnectionStringBuilder(string adoConnectionString, string ProjectNo, string Metadata)
 		{
-			try
-			{
 				using (var context = new BELRATOEntities(ConnectStringBuilder.EntityConnectionStringBuilder(
 					new SqlConnectionStringBuilder(string.Format(Settings.Default.ProjectConnectionString, "sample_db"))
 					
@@ -58,10 +56,6 @@ namespace DalroVan.Common
 
 					return Ent;
 				}
-	
-			}
-			catch (Exception) { }
-			return null;
 		}
 
 

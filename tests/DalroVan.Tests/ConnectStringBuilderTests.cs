@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -50,10 +51,11 @@ namespace DalroVan.Tests
         }
 
         [Fact]
-        public void ProjectCIConnectString_IsNullWithoutRowOrWithoutDatabase()
+        public void ProjectCIConnectString_IsNullWithoutRowAndThrowsWithoutDatabase()
         {
             Assert.Null(ConnectStringBuilder.ProjectCIConnectString("P999"));
-            Assert.Null(ConnectStringBuilder.ProjectCIConnectString("P200"));
+            var failure = Assert.Throws<EntityException>(() => ConnectStringBuilder.ProjectCIConnectString("P200"));
+            Assert.Equal(4060, Assert.IsType<SqlException>(failure.InnerException).Number);
         }
     }
 }
