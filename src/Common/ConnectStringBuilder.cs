@@ -43,18 +43,18 @@ namespace DalroVan.Common
 					
 			, DeepViewMeta).ToString()))
 				{
-					var Pro = context.PROPERTIES.Where(property => property.TYPE == InitialCatalogString &&
+					var catalogProperties = context.PROPERTIES.Where(property => property.TYPE == InitialCatalogString &&
 						property.PROPERTY == ProjectNo);
 
-					EntityConnectionStringBuilder Ent = null;
-					if (Pro.Count() > 0)
+					EntityConnectionStringBuilder projectBuilder = null;
+					if (catalogProperties.Count() > 0)
 					{
-						Ent= ConnectStringBuilder.EntityConnectionStringBuilder(
+						projectBuilder= ConnectStringBuilder.EntityConnectionStringBuilder(
 						new SqlConnectionStringBuilder(
-							string.Format(adoConnectionString, Pro.First().VALUE)), Metadata);
+							string.Format(adoConnectionString, catalogProperties.First().VALUE)), Metadata);
 					}
 
-					return Ent;
+					return projectBuilder;
 				}
 		}
 
